@@ -5,9 +5,9 @@ namespace RxhjLauncher
     public static class Define
     {
         /// <summary>
-        /// %s is not a .NET format placeholder, so string.Format leaves it untouched.
+        /// {0} is filled in by string.Format.
         /// </summary>
-        public static string[] url_mod = {"http://list.launcher.example/modlist/modlist_%s.txt", "http://list.launcher.example/modlist/modlist_%s.txt", "http://list.launcher.example/modlist/modlist_%s.txt"};
+        public static string[] url_mod = {"http://list.launcher.example/modlist/modlist_{0}.txt", "http://list.launcher.example/modlist/modlist_{0}.txt", "http://list.launcher.example/modlist/modlist_{0}.txt"};
         public static string[] channelId = {"97777", "3001", "3316"};
         public static int SDK_ID = 2;
         public static string LauncherVersion = "1.1.016";
